@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_MTSyllable {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_MTSyllable(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_MTSyllable obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}

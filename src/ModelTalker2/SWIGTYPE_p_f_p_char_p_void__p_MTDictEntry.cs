@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_f_p_char_p_void__p_MTDictEntry {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_f_p_char_p_void__p_MTDictEntry(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_f_p_char_p_void__p_MTDictEntry obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
