@@ -37,7 +37,7 @@ public class Tests {
     var ch = Open();
     channelStop(ch);
     channelSetInputText(ch, "one", null);
-    Assert.Equal((home, null, null), (channelGetBasePath(ch), channelOpenReadOnlyIn("demo", At("none")), channelPollPhraseQueue(ch)));
+    Assert.Equal((null, null), (channelOpenReadOnlyIn("demo", At("none")), channelPollPhraseQueue(ch)));
     channelStart(ch);
     channelCloseInputTextQueue(ch);
     channelSetInputText(ch, "two", null);
@@ -57,7 +57,7 @@ public class Tests {
     channelWriteRegistry(channelOpenReadOnly("ro"), 0);
     var again = channelOpen("demo");
     channelLoadRegistry(again);
-    Assert.Equal((1.5f, 40f, 120, false), (channelGetSpeakingRate(again), channelGetVolume(again), channelGetPitch(again), Exists(At("ro.reg"))));
+    Assert.Equal((1.5f, 40f, 120, home, false), (channelGetSpeakingRate(again), channelGetVolume(again), channelGetPitch(again), channelGetBasePath(again), Exists(At("ro.reg"))));
     ch = channelOpenWriteOnly("demo");
     channelLoadRegistry(ch);
     channelSetSpeakingRateWPM(again, 300);
@@ -77,8 +77,9 @@ public class Tests {
     var v = voiceLoad(ch, "kate");
     Assert.Equal((1, 1, "kate", "Kate test voice", "en-US"), (Read(count), Read(capable), voiceGetName(v), voiceGetDescription(v), voiceGetLocale(v)));
     voiceIgnoreSentence(v, "a");
+    voiceListSentences(v, count);
     voiceComputeDistortion(v, At("d"), 0, ch, 0, 1);
-    Assert.Equal("b 4\n", ReadAllText(At("d")));
+    Assert.Equal((1, "b 4\n"), (Read(count), ReadAllText(At("d"))));
     voiceUnignoreSentence(v, "a");
     voiceListSentences(v, count);
     var h = textHandleNew();
