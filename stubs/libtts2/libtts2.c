@@ -52,7 +52,7 @@ static char *copyOf(const char *s) { return s ? strdup(s) : 0; }
 static char *slurp(FILE *f) { size_t z = 1; char *b = calloc(1, 1); getdelim(&b, &z, 0, f); return b; }
 static void add(const short *s, long n, double *sum, long *count) { for (long i = 0; i < n; i++) *sum += abs(s[i]), ++*count; }
 
-/* 13. Logging */
+/* Logging */
 typedef struct L { FILE *f[3]; char *path[3]; int threshold[3], syslog; char on[3][STATES]; } L;
 static L *G;
 static void logw(int stream, int state, const char *what, const char *name) { /* of importance 1 */
@@ -88,7 +88,7 @@ void X(loggerDelete)(L *l, char closing) {
   free(l);
 }
 
-/* 1. Library info */
+/* Library info */
 char *X(libttsGetVersion)(void) { return strdup(VERSION); }
 char *X(libttsGetAllVersions)(void) { return strdup(VERSION "\nITT " VERSION "\nTTP " VERSION "\nPTS " VERSION "\nSTW " VERSION "\n"); }
 void X(libttsSetEnv)(const char *key, const char *value) { setenv(key, value, 1); }
@@ -109,7 +109,7 @@ static double num(C *c, const char *k, double none) { char *v = get(c->kv, k); r
 static void setn(C *c, const char *k, double v) { char b[32]; snprintf(b, sizeof b, "%.9g", v); set(&c->kv, k, b); }
 #define voicePath(c) get(c->kv, "VoicePath")
 
-/* 4. Voices */
+/* Voices */
 static KV *scan(const char *dir, int dirs) {
   struct dirent **d; KV *l = 0; int n = scandir(dir, &d, 0, alphasort);
   for (int i = 0; i < n; free(d[i++]))
@@ -147,7 +147,7 @@ void X(voicePrintConfig)(V *v, FILE *f) { kvwrite(v->cfg, f, '='); }
 void X(channelSetVoice)(C *c, V *v) { c->v = v; }
 V *X(channelGetVoice)(C *c) { return c->v; }
 
-/* 5. Sentences and distortion */
+/* Sentences and distortion */
 char **X(voiceListSentences)(V *v, int *count) { return names(v->sentences, count); }
 static void ignore(V *v, const char *name, char on) { KV *e = find(v->sentences, name); if (e) *e->v = on; }
 void X(voiceIgnoreSentence)(V *v, const char *name) { ignore(v, name, '1'); }
@@ -169,7 +169,7 @@ void X(textHandleStopComputingDistortion)(H *h, V *v) {
   free(path), h->measuring = 0;
 }
 
-/* 11. Dictionaries and transcription */
+/* Dictionaries and transcription */
 void **X(dictionaryEntryNew)(void *payload, int type) { void **e = malloc(sizeof *e); *e = payload; return e; }
 void **X(wordEntryNew)(void) { return calloc(1, sizeof(void *)); }
 KV **X(dictionaryNew)(int size) { return calloc(1, sizeof(KV *)); }
@@ -193,7 +193,7 @@ static char *transcribe(C *c, const char *word) {
   return s;
 }
 
-/* 6. Speaking text */
+/* Speaking text */
 static void phraseFree(F *f) {
   W *w; P *p;
   while ((w = pop(&f->w))) free(w->raw), free(w->text), free(w->mark), free(w);
@@ -280,7 +280,7 @@ char *X(libttsTranscribe)(const char *text, int type, C *c) {
   return s;
 }
 
-/* 2. Channels */
+/* Channels */
 static C *open_(const char *name, const char *base, int m) {
   C *c = calloc(1, sizeof *c); char *home = getenv("LIBTTS2_HOME"), *voices;
   c->name = strdup(name), c->base = base ? strdup(base) : home ? strdup(home) : getcwd(0, 0), c->m = m;
@@ -302,12 +302,12 @@ void X(channelSetSpeaking)(C *c, int yes) { c->speaking = yes; }
 void X(channelSetPlaying)(C *c, int yes) { c->playing = yes; }
 int X(channelIsWorking)(C *c) { return c->pending || c->speaking || c->playing; }
 
-/* 8. Recording */
+/* Recording */
 void X(channelStartRecording)(C *c, const char *path) { if (c->rec) fclose(c->rec); c->rec = path ? fopen(path, "wb") : 0; }
 void X(channelStopRecording)(C *c) { X(channelStartRecording)(c, 0); }
 void X(channelClose)(C *c) { X(channelKill)(c), X(channelStopRecording)(c), free(c); }
 
-/* 3. Settings and registry */
+/* Settings and registry */
 #define SETTING(verb, key, type) void X(channel##verb##key)(C *c, type v) { setn(c, #key, v); }
 #define TEXT(verb, key) void X(channel##verb##key)(C *c, const char *v) { set(&c->kv, #key, v); }
 SETTING(Set, SpeakingRate, float) SETTING(Set, Volume, int) SETTING(Set, Pitch, int) SETTING(Set, SynthesisEngine, int)
@@ -341,7 +341,7 @@ static void loadRegistry(C *c, int voice) {
 void X(channelLoadRegistry)(C *c) { loadRegistry(c, 1); }
 void X(channelLoadRegistryNoVoice)(C *c) { loadRegistry(c, 0); }
 
-/* 7. Walking a phrase */
+/* Walking a phrase */
 int X(phraseCountPhones)(F *f) { return f->np; }
 P *X(phraseFirstPhone)(F *f) { return f->p; }
 P *X(phraseGetPhoneByIndex)(F *f, int i) { P *p = f->p; while (p && i--) p = p->n; return p; }
@@ -356,9 +356,9 @@ W *X(syllablePrev)(W *s) { return s->p; }
 char *X(substringGetText)(W *s) { return strdup(s->text); }
 char *X(substringGetRaw)(W *s) { return strdup(s->raw); }
 int X(substringGetLength)(W *s) { return strlen(s->raw); }
-void X(substringFreeText)(char *text) { (void)text; }
+void X(substringFreeText)(char *text) { }
 
-/* 9. Command and batch streams */
+/* Command and batch streams */
 static void command(void *c, char *k, char *v) { if (v) apply(c, k, v, 1); else input(c, strdup(k), 0); }
 static void batch(void *channel, char *file, char *text) {
   C *c = channel; FILE *rec = c->rec; int usePQ = c->usePQ;
@@ -368,7 +368,7 @@ static void batch(void *channel, char *file, char *text) {
 void X(channelProcessCommandStream)(C *c, FILE *f) { lines(f, '=', command, c); }
 void X(channelProcessBatchStream)(C *c, FILE *f) { lines(f, ' ', batch, c); }
 
-/* 10. Back-end configuration */
+/* Back-end configuration */
 char X(channelParseBackEndConfigValue)(C *c, const char *key, const char *value) {
   char *end;
   return strtod(value, &end), end != value && !*end && (set(&c->backEnd, key, value), 1);
@@ -381,7 +381,7 @@ void X(channelGetBackEndConfig)(C *c, KV **config) { copy(config, c->backEnd); }
 void X(channelSetBackEndConfig)(C *c, KV **config) { copy(&c->backEnd, *config); }
 void X(channelSetBackEndConfigDefaults)(C *c) { kvfree(&c->backEnd); }
 
-/* 12. Inventory files */
+/* Inventory files */
 char *X(phraseToInvSentence)(F *f, int type) {
   char *s = 0; size_t z; FILE *m = open_memstream(&s, &z);
   fprintf(m, "%s\t%d\t", f->name, type);
