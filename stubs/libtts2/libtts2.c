@@ -103,7 +103,7 @@ typedef struct V { char *name, *dir; KV *cfg, *sentences; } V;
 typedef struct U { struct U *n; void **(*fun)(const char *, void *); void *ctx; } U;
 typedef struct C {
   KV *kv, *backEnd, *dict, *voiceDict, *sq; char *name, *base; V *v; U *fun; T *pending; F *pq; FILE *rec, *tr;
-  int m, started, closed, usePQ, speaking, playing; /* m: 1 writes no registry, 2 loads none */
+  int mode, started, closed, usePQ, speaking, playing; /* mode: 1 writes no registry, 2 loads none */
 } C;
 static double num(C *c, const char *k, double none) { char *v = get(c->kv, k); return v ? atof(v) : none; }
 static void setn(C *c, const char *k, double v) { char b[32]; snprintf(b, sizeof b, "%.9g", v); set(&c->kv, k, b); }
@@ -281,9 +281,9 @@ char *X(libttsTranscribe)(const char *text, int type, C *c) {
 }
 
 /* Channels */
-static C *open_(const char *name, const char *base, int m) {
+static C *open_(const char *name, const char *base, int mode) {
   C *c = calloc(1, sizeof *c); char *home = getenv("LIBTTS2_HOME"), *voices;
-  c->name = strdup(name), c->base = base ? strdup(base) : home ? strdup(home) : getcwd(0, 0), c->m = m;
+  c->name = strdup(name), c->base = base ? strdup(base) : home ? strdup(home) : getcwd(0, 0), c->mode = mode;
   set(&c->kv, "VoicePath", voices = join(c->base, "voices", "")), free(voices);
   return c;
 }
@@ -322,7 +322,7 @@ int X(channelGetPitch)(C *c) { return num(c, "Pitch", 100); }
 void X(channelSetPOSWeights)(C *c, float uni, float bi, float tri) { setn(c, "unigram", uni), setn(c, "bigram", bi), setn(c, "trigram", tri); }
 static void reg(C *c, FILE *f) { kvwrite(c->kv, f, '='); if (c->v) fprintf(f, "voice=%s\n", c->v->name); }
 void X(channelWriteRegistry)(C *c, int verbose) {
-  char *p = c->m & 1 ? 0 : join(c->base, c->name, ".reg"); FILE *f = p ? fopen(p, "w") : 0;
+  char *p = c->mode & 1 ? 0 : join(c->base, c->name, ".reg"); FILE *f = p ? fopen(p, "w") : 0;
   if (f) reg(c, f), fclose(f);
   if (p && verbose) reg(c, stdout), fflush(stdout);
   free(p);
@@ -333,7 +333,7 @@ static void apply(C *c, const char *k, const char *v, int voice) {
   else if (voice && (x = X(voiceLoad)(c, v))) c->v = x;
 }
 static void loadRegistry(C *c, int voice) {
-  KV *l = 0; char *p = c->m & 2 ? 0 : join(c->base, c->name, ".reg");
+  KV *l = 0; char *p = c->mode & 2 ? 0 : join(c->base, c->name, ".reg");
   if (p) kvload(&l, p, '=');
   for (KV *e = l; e; e = e->n) apply(c, e->k, e->v, voice);
   kvfree(&l), free(p);
